@@ -11,6 +11,8 @@ using System.Data;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Web.Services.Protocols;
+using System.Net;
+using System.Text;
 
 
 
@@ -199,6 +201,23 @@ namespace Valratec
             }
         }
 
+        // The portal reads the text out to the number. Its answer: the send's code, or a negative error
+        // with its message.
+        public static ResultMKTTS SendTTS(string userName, string password, string text, string number, bool vote)
+        {
+            using (WebClient client = new WebClient())
+            {
+                var data = new System.Collections.Specialized.NameValueCollection();
+                data["username"] = userName;
+                data["password"] = password;
+                data["text"] = text;
+                data["number"] = number;
+                data["vote"] = vote.ToString();
+                var response = client.UploadValues(GetUrl() + "/tts/send/", data);
+                return JsonConvert.DeserializeObject<ResultMKTTS>(Encoding.UTF8.GetString(response));
+            }
+        }
+
         public static string GetUrl()
         {
             
@@ -275,6 +294,7 @@ namespace Valratec
                 ValratecWS.WebService3 ws = new ValratecWS.WebService3();
                 if (url == null)
                 {
+                    frm.Close();
                     MessageBox.Show("در قسمت پیکربندی آدرس پرتال را وارد نمائید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                     return;
                 }
@@ -334,6 +354,7 @@ namespace Valratec
             }
             catch (Exception ex)
             {
+                frm.Close();
                 MessageBox.Show(ex.Message);
             }
         }

@@ -50,10 +50,11 @@ namespace Valratec
             progressForm.RowCount = Functions.DataForCreateResult.Rows.Count;
             progressForm.Show();
             System.Windows.Forms.Application.DoEvents();
-            // The progress form is already shown at this point. An early return here or at the URL
-            // check leaves it open, because only the end of the try block closes it.
+            // The progress form is already shown at this point, so an early return here, at the URL
+            // check or from the catch closes it first.
             if (string.IsNullOrEmpty(Username) || string.IsNullOrEmpty(Password))
             {
+                progressForm.Close();
                 MessageBox.Show("لطفا نام کاربری و رمز عبور خود را در قسمت تنظیمات تنظیم نمائید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }
@@ -63,6 +64,7 @@ namespace Valratec
                 ValratecWS.WebService3 AvaxWS = new ValratecWS.WebService3();
                 if (Url == null)
                 {
+                    progressForm.Close();
                     MessageBox.Show("در قسمت پیکربندی آدرس پرتال را وارد نمائید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                     return;
                 }
@@ -136,6 +138,7 @@ namespace Valratec
             }
             catch (System.Exception)
             {
+                progressForm.Close();
                 MessageBox.Show("مجددا تلاش کنید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             }
         }
@@ -306,11 +309,10 @@ namespace Valratec
             Send(row, colChar, Username, Password, TxtFinal, number, false);
         }
 
-        /// <summary>
-        /// This method is currently empty, so a single send writes nothing to the sheet.
-        /// </summary>
         private void Send(int numRow, string colCharResult, string userName, string password, string txtFinal, string number, bool vote = false)
         {
+            ResultMKTTS result = Functions.SendTTS(userName, password, txtFinal, number, vote);
+            Functions.ReturnResponse(result.result < 0 ? result.message : result.result.ToString(), numRow, colCharResult);
         }
 
         private void btnSingleSetting_Click(object sender, RibbonControlEventArgs e)
