@@ -34,21 +34,20 @@ namespace Valratec
             // txtText
             // 
             this.txtText.Location = new System.Drawing.Point(110, 12);
-            this.txtText.Multiline = true;
             this.txtText.Name = "txtText";
-            this.txtText.Size = new System.Drawing.Size(260, 60);
+            this.txtText.Size = new System.Drawing.Size(260, 20);
             this.txtText.TabIndex = 0;
             // 
             // lblNumbers
             // 
             this.lblNumbers.AutoSize = true;
-            this.lblNumbers.Location = new System.Drawing.Point(12, 85);
+            this.lblNumbers.Location = new System.Drawing.Point(12, 45);
             this.lblNumbers.Name = "lblNumbers";
             this.lblNumbers.Text = "ستون شماره ها";
             // 
             // txtNumbers
             // 
-            this.txtNumbers.Location = new System.Drawing.Point(110, 82);
+            this.txtNumbers.Location = new System.Drawing.Point(110, 42);
             this.txtNumbers.Name = "txtNumbers";
             this.txtNumbers.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtNumbers.Size = new System.Drawing.Size(260, 20);
@@ -57,13 +56,13 @@ namespace Valratec
             // lblResult
             // 
             this.lblResult.AutoSize = true;
-            this.lblResult.Location = new System.Drawing.Point(12, 115);
+            this.lblResult.Location = new System.Drawing.Point(12, 75);
             this.lblResult.Name = "lblResult";
             this.lblResult.Text = "ستون نتیجه";
             // 
             // txtResult
             // 
-            this.txtResult.Location = new System.Drawing.Point(110, 112);
+            this.txtResult.Location = new System.Drawing.Point(110, 72);
             this.txtResult.Name = "txtResult";
             this.txtResult.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtResult.Size = new System.Drawing.Size(260, 20);
@@ -71,7 +70,7 @@ namespace Valratec
             // 
             // btnOK
             // 
-            this.btnOK.Location = new System.Drawing.Point(12, 142);
+            this.btnOK.Location = new System.Drawing.Point(12, 102);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(90, 25);
             this.btnOK.TabIndex = 3;
@@ -81,7 +80,7 @@ namespace Valratec
             // SendOptionForm
             // 
             this.AcceptButton = this.btnOK;
-            this.ClientSize = new System.Drawing.Size(384, 179);
+            this.ClientSize = new System.Drawing.Size(384, 139);
             this.Controls.Add(this.lblText);
             this.Controls.Add(this.txtText);
             this.Controls.Add(this.lblNumbers);

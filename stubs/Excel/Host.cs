@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Tools;
 using Microsoft.Office.Tools.Excel;
@@ -74,11 +73,12 @@ namespace Microsoft.Office
             {
                 Console.WriteLine(name + " threw " + e);
             }
-            while (Forms.Application.OpenForms.Count > 0)
-            {
-                Forms.Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            if (Forms.Application.OpenForms.Count == 0) return;
+            var loop = new Forms.ApplicationContext();
+            EventHandler idle = (sender, e) => { if (Forms.Application.OpenForms.Count == 0) loop.ExitThread(); };
+            Forms.Application.Idle += idle;
+            Forms.Application.Run(loop);
+            Forms.Application.Idle -= idle;
         }
 
         public string Sheets() => string.Concat(Application.Worksheets.All.Select(s => "sheet " + s.Name + "\n" + s.ToCsv(true)));
