@@ -29,21 +29,20 @@ public class AccountTests
         session.Click("btnSetting", Session.Fill("txtUrl", session.Url, "txtUserName", "demo", "txtPassword", "secret"));
         session.Click("btnSetting", Session.Read(shown));
         Assert.Equal(new[] { session.Url, "demo", "secret" }, shown);
-        session.Click("btnBalance");
-        Assert.Equal(new[] { "50000 ریال" }, session.Messages);
     }
 
     [Fact]
-    public void BalanceNamesWrongOrMissingCredentials()
+    public void BalanceShowsTheCreditOrWhatIsWrong()
     {
         var session = new Session(Book);
+        session.Click("btnBalance");
         Registry.SetValue(Session.Key, "ValratecPW", "wrong");
         session.Click("btnBalance");
         Registry.SetValue(Session.Key, "ValratecPW", "");
         session.Click("btnBalance");
         Registry.CurrentUser.DeleteSubKeyTree("RegistrySetValueExample", false);
         session.Click("btnBalance");
-        Assert.Equal(new[] { "نام کاربری یا کلمه عبور اشتباه است! برای اصلاح به قسمت تنظیمات مراجعه نمائید.", "نام کاربری و رمز عبور خود را در قسمت تنظیمات وارد نمائید.", "نام کاربری و رمز عبور خود را در قسمت تنظیمات وارد نمائید." }, session.Messages);
+        Assert.Equal(new[] { "50000 ریال", "نام کاربری یا کلمه عبور اشتباه است! برای اصلاح به قسمت تنظیمات مراجعه نمائید.", "نام کاربری و رمز عبور خود را در قسمت تنظیمات وارد نمائید.", "نام کاربری و رمز عبور خود را در قسمت تنظیمات وارد نمائید." }, session.Messages);
     }
 
     // Mono 6.8 cannot open a URL through the shell, so only the sign-in is seen here.
