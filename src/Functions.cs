@@ -13,6 +13,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web.Services.Protocols;
 using System.Net;
 using System.Text;
+using System.Security.Cryptography;
 
 
 
@@ -171,9 +172,9 @@ namespace Valratec
         {
             if (UserName != null && Password != null)
             {
-                
+                // The password is kept encrypted for this Windows user, not as plain text.
                 Registry.SetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecUN", UserName);
-                Registry.SetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecPW", Password);
+                Registry.SetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecPW", ProtectedData.Protect(Encoding.UTF8.GetBytes(Password), null, DataProtectionScope.CurrentUser));
                 return true;
             }
             else
@@ -190,7 +191,9 @@ namespace Valratec
             if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecUN", null) != null && Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecPW", null) != null)
             {
                 UserName = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecUN", null).ToString();
-                Password = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecPW", null).ToString();
+                object storedPassword = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecPW", null);
+                // A password saved before it was kept encrypted is still read as plain text.
+                Password = storedPassword is byte[] ? Encoding.UTF8.GetString(ProtectedData.Unprotect((byte[])storedPassword, null, DataProtectionScope.CurrentUser)) : storedPassword.ToString();
                 s[0] = UserName;
                 s[1] = Password;
                 return s;
@@ -241,6 +244,7 @@ namespace Valratec
 
                 int NumColCode = Functions.ExcelColumnNameToNumber(CharColCode);
                 object[,] data = GetDataFromExcel();
+                PSpaces = null;
                 int[] spaces = GetSpaces(); // define row and colomn of where starting point
                 int spaceColumn = spaces[0];
                 int spaceRow = spaces[1];
@@ -278,7 +282,7 @@ namespace Valratec
             string un = UN_PW[0];
             string pw = UN_PW[1];
             string url = Functions.GetUrl();
-            if (un == null || (un == "" && pw == null || pw == ""))
+            if (un == null || (un == "" || pw == null || pw == ""))
             {
                 MessageBox.Show("لطفا نام کاربری و رمز عبور خود را در قسمت تنظیمات تنظیم نمائید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
@@ -300,8 +304,7 @@ namespace Valratec
                 }
                 
                 ws.Url = url + "/webservice3.asmx";
-                Globals.ThisAddIn.Application.Worksheets.Add();
-                string s = "b";
+                Excel.Worksheet sheet = (Excel.Worksheet)Globals.ThisAddIn.Application.Worksheets.Add();
                 int NumS = 2;
                 var data = Functions.DataForCreateResultManual;
                 int rowCount = Functions.DataForCreateResultManual.Rows.Count;
@@ -312,45 +315,45 @@ namespace Valratec
                     string id = data.Rows[i - 1]["IdVoice"].ToString();
                     ValratecWS.CDRDetails result = ws.GetQuickSend(un, pw, Int32.Parse(id), ref d);
                     
-                    ReturnResponse(id, i, "a");
+                    sheet.Cells[i, 1].Value2 = id;
                     if (result == null)
                     {
-                        ReturnResponse("نام کاربری، رمز عبور و یا کد نامعتبر است", i, s);
-                        Globals.ThisAddIn.Application.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Red);
+                        sheet.Cells[i, NumS].Value2 = "نام کاربری، رمز عبور و یا کد نامعتبر است";
+                        sheet.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Red);
                     }
                     else
                     {
                         switch (result.status)
                         {
                             case "ANSWERED":
-                                ReturnResponse("پاسخ داده است", i, s);
-                                Globals.ThisAddIn.Application.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightGreen);
+                                sheet.Cells[i, NumS].Value2 = "پاسخ داده است";
+                                sheet.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightGreen);
                                 break;
                             case "NO ANSWER":
-                                ReturnResponse("عدم پاسخ", i, s);
-                                Globals.ThisAddIn.Application.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightPink);
+                                sheet.Cells[i, NumS].Value2 = "عدم پاسخ";
+                                sheet.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightPink);
                                 break;
                             case "BUSY":
-                                ReturnResponse("مشغول", i, s);
-                                Globals.ThisAddIn.Application.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightBlue);
+                                sheet.Cells[i, NumS].Value2 = "مشغول";
+                                sheet.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightBlue);
                                 break;
                             case "CONGESTION":
-                                ReturnResponse("عدم دسترسی", i, s);
-                                Globals.ThisAddIn.Application.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightYellow);
+                                sheet.Cells[i, NumS].Value2 = "عدم دسترسی";
+                                sheet.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightYellow);
                                 break;
                             default:
-                                ReturnResponse("نامشخص", i, s);
-                                Globals.ThisAddIn.Application.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightGray);
+                                sheet.Cells[i, NumS].Value2 = "نامشخص";
+                                sheet.Cells[i, NumS].Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightGray);
                                 break;
                         }
-                        frm.NextStep();
-                        System.Windows.Forms.Application.DoEvents();
                     }
+                    frm.NextStep();
+                    System.Windows.Forms.Application.DoEvents();
                     
                 }
                 frm.Close();
                 MessageBox.Show("عملیات ارسال به پایان رسید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
-                Globals.ThisAddIn.Application.Columns.AutoFit();
+                sheet.Columns.AutoFit();
             }
             catch (Exception ex)
             {

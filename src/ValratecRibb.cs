@@ -39,9 +39,8 @@ namespace Valratec
             // Sends ENTER to Excel first so that any cell still being edited is committed. Excel
             // Interop calls can fail while a cell is in edit mode.
             Globals.ThisAddIn.Application.SendKeys("{ENTER}");
-            // In the report loop, the progress step and DoEvents run only when the service returns
-            // details. Rows that come back null leave the bar short of RowCount, but the form is
-            // still closed after the loop.
+            // In the report loop, the progress step and DoEvents run for every row, so the bar reaches
+            // RowCount before the form is closed.
             string[] userPass = Functions.GetUserPass();
             string Username = userPass[0];
             string Password = userPass[1];
@@ -69,10 +68,9 @@ namespace Valratec
                     return;
                 }
                 AvaxWS.Url = Url + "/webservice3.asmx";
-                // Worksheets.Add makes the new sheet active, and the Cells writes below go to the
-                // active sheet. The added sheet must stay active until the loop ends.
+                // Worksheets.Add makes the new sheet active, and the writes below go to that sheet
+                // itself, even if the user turns to another sheet while the loop runs.
                 Worksheet reportSheet = (Worksheet)Globals.ThisAddIn.Application.Worksheets.Add();
-                string colResult = "d";
                 int startColResult = 4;
                 System.Data.DataTable result = Functions.DataForCreateResult;
                 int countr = Functions.DataForCreateResult.Rows.Count;
@@ -88,13 +86,13 @@ namespace Valratec
                     // ammount is passed by ref and shared across every call in the loop. Whatever
                     // the service writes into it carries over into the next row's request.
                     ValratecWS.CDRDetails cDRDetails = AvaxWS.GetQuickSend(Username, Password, Convert.ToInt32(code), ref ammount);
-                    ((Range)Globals.ThisAddIn.Application.Cells[i, 1]).Value2 = result.Rows[i - 1][0].ToString();
-                    ((Range)Globals.ThisAddIn.Application.Cells[i, 2]).Value2 = result.Rows[i - 1][1].ToString();
-                    ((Range)Globals.ThisAddIn.Application.Cells[i, 3]).Value2 = result.Rows[i - 1][2].ToString();
-                    Range resultCell = (Range)Globals.ThisAddIn.Application.Cells[i, startColResult];
+                    ((Range)reportSheet.Cells[i, 1]).Value2 = result.Rows[i - 1][0].ToString();
+                    ((Range)reportSheet.Cells[i, 2]).Value2 = result.Rows[i - 1][1].ToString();
+                    ((Range)reportSheet.Cells[i, 3]).Value2 = result.Rows[i - 1][2].ToString();
+                    Range resultCell = (Range)reportSheet.Cells[i, startColResult];
                     if (cDRDetails == null)
                     {
-                        Functions.ReturnResponse("نام کاربری، رمز عبور و یا کد نامعتبر است", i, colResult);
+                        resultCell.Value2 = "نام کاربری، رمز عبور و یا کد نامعتبر است";
                         resultCell.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Red);
                     }
                     else
@@ -105,36 +103,36 @@ namespace Valratec
                         switch (cDRDetails.status)
                         {
                             case "ANSWERED":
-                                Functions.ReturnResponse("پاسخ داده است", i, colResult);
+                                resultCell.Value2 = "پاسخ داده است";
                                 resultCell.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightGreen);
                                 break;
                             case "NO ANSWER":
-                                Functions.ReturnResponse("عدم پاسخ", i, colResult);
+                                resultCell.Value2 = "عدم پاسخ";
                                 resultCell.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightPink);
                                 break;
                             case "BUSY":
-                                Functions.ReturnResponse("مشغول", i, colResult);
+                                resultCell.Value2 = "مشغول";
                                 resultCell.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightBlue);
                                 break;
                             case "CONGESTION":
-                                Functions.ReturnResponse("عدم دسترسی", i, colResult);
+                                resultCell.Value2 = "عدم دسترسی";
                                 resultCell.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightYellow);
                                 break;
                             default:
-                                Functions.ReturnResponse("نامشخص", i, colResult);
+                                resultCell.Value2 = "نامشخص";
                                 resultCell.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightGray);
                                 break;
                         }
-                        progressForm.NextStep();
-                        System.Windows.Forms.Application.DoEvents();
                     }
+                    progressForm.NextStep();
+                    System.Windows.Forms.Application.DoEvents();
                 }
 
                 progressForm.Close();
                 MessageBox.Show("عملیات ارسال به پایان رسید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 // AutoFit runs after the success message, so the columns are resized only once the
                 // user dismisses it.
-                Globals.ThisAddIn.Application.Columns.AutoFit();
+                reportSheet.Columns.AutoFit();
             }
             catch (System.Exception)
             {
@@ -157,24 +155,31 @@ namespace Valratec
                     return;
                 }
 
-                using (WebClient client = new WebClient())
+                try
                 {
-                    var data = new System.Collections.Specialized.NameValueCollection();
-                    data["username"] = userPass[0];
-                    data["password"] = userPass[1];
+                    using (WebClient client = new WebClient())
+                    {
+                        var data = new System.Collections.Specialized.NameValueCollection();
+                        data["username"] = userPass[0];
+                        data["password"] = userPass[1];
 
-                    // The token from the JSON login response goes into the query string of the
-                    // portal URL. The shell opens that URL in the default browser, so the user
-                    // arrives already signed in.
-                    var response = client.UploadValues(Url + "/account/ajaxlogin/", data);
-                    // The response bytes are decoded with the system ANSI code page. If result is
-                    // false, nothing opens and no message is shown.
-                    var responseString = Newtonsoft.Json.JsonConvert.DeserializeObject<ResultLogin>(Encoding.Default.GetString(response));
-                    if (responseString.result)
-                        new System.Diagnostics.Process()
-                        {
-                            StartInfo = {UseShellExecute = true, FileName = Url + "/account/tokenlogin/?token=" + responseString.token}
-                        }.Start();
+                        // The token from the JSON login response goes into the query string of the
+                        // portal URL. The shell opens that URL in the default browser, so the user
+                        // arrives already signed in.
+                        var response = client.UploadValues(Url + "/account/ajaxlogin/", data);
+                        // The response bytes are decoded with the system ANSI code page. If result is
+                        // false, nothing opens and no message is shown.
+                        var responseString = Newtonsoft.Json.JsonConvert.DeserializeObject<ResultLogin>(Encoding.Default.GetString(response));
+                        if (responseString.result)
+                            new System.Diagnostics.Process()
+                            {
+                                StartInfo = {UseShellExecute = true, FileName = Url + "/account/tokenlogin/?token=" + responseString.token}
+                            }.Start();
+                    }
+                }
+                catch (System.Exception)
+                {
+                    MessageBox.Show("مجددا تلاش کنید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 }
             }
         }
@@ -283,8 +288,7 @@ namespace Valratec
             int valueOfNumber = 0;
 
             string colChar = null;
-            // When the text is missing, the message is shown but execution continues with
-            // messageId still null.
+            // When the text is missing, the message is shown and nothing is sent.
             if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecTxtDef", null) != null)
             {
                 messageId = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecTxtDef", null).ToString();
@@ -292,21 +296,34 @@ namespace Valratec
             else
             {
                 MessageBox.Show("در قسمت تنظیمات ارسال تکی متن اصلی را وارد نمائید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+                return;
             }
 
-            // If either column setting is missing, valueOfNumber stays 0. The index then becomes
-            // negative, and the datas lookup throws outside any try block.
-            if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersSingleSend", null) != null && Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultSingleSend", null) != null)
+            try
             {
-                valueOfNumber = Convert.ToInt32(Functions.ExcelColumnNameToNumber(Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersSingleSend", null).ToString()));
-                colChar = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultSingleSend", null).ToString();
-            }
+                // If either column setting is missing, valueOfNumber stays 0. The index then becomes
+                // negative, and the datas lookup throws into the catch below, as in the case send.
+                if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersSingleSend", null) != null && Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultSingleSend", null) != null)
+                {
+                    valueOfNumber = Convert.ToInt32(Functions.ExcelColumnNameToNumber(Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersSingleSend", null).ToString()));
+                    colChar = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultSingleSend", null).ToString();
+                }
 
-            // Sheet row and column numbers are converted to offsets in the datas array. For
-            // example, with firstRow 2 and the active row at 5, offset 3 is used.
-            string TxtFinal = Functions.TextFinalCreator(messageId, row - firstRow, datas);
-            string number = datas[row - firstRow, valueOfNumber - firstCol].ToString();
-            Send(row, colChar, Username, Password, TxtFinal, number, false);
+                // Sheet row and column numbers are converted to offsets in the datas array. For
+                // example, with firstRow 2 and the active row at 5, offset 3 is used.
+                string TxtFinal = Functions.TextFinalCreator(messageId, row - firstRow, datas);
+                if (TxtFinal == null) return;
+                string number = datas[row - firstRow, valueOfNumber - firstCol].ToString();
+                Send(row, colChar, Username, Password, TxtFinal, number, false);
+            }
+            catch (IndexOutOfRangeException)
+            {
+                MessageBox.Show("تنظیمات به درستی انجام نشده است. ادرس ها را بررسی نمائید");
+            }
+            catch (System.Exception)
+            {
+                MessageBox.Show("عملیات ارسال با مشکل مواجه شده است . لحظاتی بعد مجددا تلاش نمائید");
+            }
         }
 
         private void Send(int numRow, string colCharResult, string userName, string password, string txtFinal, string number, bool vote = false)
@@ -368,8 +385,7 @@ namespace Valratec
                 int valueOfNumber = 0;
 
                 string colChar = null;
-                // A missing voice id only shows a message, and the send then proceeds with voiceId
-                // 0.
+                // A missing voice id shows a message, and nothing is sent.
                 if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecVoiceId", null) != null)
                 {
                     voiceId = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecVoiceId", null).ToString());
@@ -377,6 +393,7 @@ namespace Valratec
                 else
                 {
                     MessageBox.Show("در قسمت تنظیمات ارسال تکی متن اصلی را وارد نمائید.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+                    return;
                 }
 
                 if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersCaseSend", null) != null && Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultCaseSend", null) != null)

@@ -29,6 +29,7 @@ public class AccountTests
         session.Click("btnSetting", Session.Fill("txtUrl", session.Url, "txtUserName", "demo", "txtPassword", "secret"));
         session.Click("btnSetting", Session.Read(shown));
         Assert.Equal(new[] { session.Url, "demo", "secret" }, shown);
+        Assert.IsType<byte[]>(Registry.GetValue(Session.Key, "ValratecPW", null));
     }
 
     [Fact]
@@ -51,6 +52,10 @@ public class AccountTests
     {
         var session = new Session(Book);
         session.Click("BtnIncCredit");
+        session.Messages.Clear();
+        Registry.SetValue(Session.Key, "ValratecURL", "http://127.0.0.1:1");
+        session.Click("BtnIncCredit");
         Assert.Equal(new[] { "demo" }, session.Portal.Tokens.Values);
+        Assert.Equal(new[] { "مجددا تلاش کنید." }, session.Messages);
     }
 }

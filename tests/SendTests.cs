@@ -27,10 +27,16 @@ public class SendTests
     {
         var session = new Session(Book);
         var shown = new List<string>();
-        session.Click("btnSingleSetting", Session.Fill("txtText", "سلام #B#", "txtNumbers", "C", "txtResult", "D"));
-        session.Click("btnSingleSetting", Session.Read(shown));
+        Registry.SetValue(Session.Key, "ValratecTxtDef", "سلام #B#");
         session.Host.Select("B4");
         session.Click("btnSingleSend");
+        session.Click("btnSingleSetting", Session.Fill("txtText", "سلام #B#", "txtNumbers", "C", "txtResult", "D"));
+        session.Click("btnSingleSetting", Session.Read(shown));
+        session.Host.Select("B3");
+        session.Click("btnSingleSend");
+        session.Host.Select("B4");
+        session.Click("btnSingleSend");
+        Assert.Equal(new[] { "تنظیمات به درستی انجام نشده است. ادرس ها را بررسی نمائید", "پارامترها را به درستی انتخاب نکرده اید" }, session.Messages);
         Assert.Equal(new[] { "سلام #B#", "C", "D" }, shown);
         Assert.Equal(new[] { "demo", "9121234562", "text سلام Sara" }, session.Portal.Calls.Single());
         Assert.Contains("\n,Sara,9121234562,1\n", session.Sheets);

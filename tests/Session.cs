@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Office;
+using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
 using Valratec;
 
@@ -73,6 +74,16 @@ sealed class Session
         if (text != null) return () => { Messages.Add((string)text.GetValue(form)); form.Close(); };
         Action<Form> answer = answers.Dequeue();
         return () => answer(form);
+    }
+
+    // A user who turns back to the active sheet as soon as the add-in adds another.
+    public void TurnBackWhenASheetIsAdded()
+    {
+        Excel.Worksheet sheet = Host.Application.ActiveSheet;
+        new System.Threading.Thread(() =>
+        {
+            if (System.Threading.SpinWait.SpinUntil(() => Host.Application.ActiveSheet != sheet, 10000)) ((Excel.Range)sheet.Cells[1, 1]).Select();
+        }) { IsBackground = true }.Start();
     }
 
     // Types the values into the named fields and presses Enter.

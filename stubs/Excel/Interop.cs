@@ -113,6 +113,7 @@ namespace Microsoft.Office.Interop.Excel
         internal Application Application { get; }
         internal string Name { get; }
         public Range Cells => new Range(this, 1, 1, 1048576, 16384);
+        public Range Columns => Cells;
 
         public Range UsedRange
         {
