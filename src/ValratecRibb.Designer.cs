@@ -25,37 +25,37 @@ namespace Valratec
             this.ValratecTabAddin = this.Factory.CreateRibbonTab();
             this.SendWTTSGroup = this.Factory.CreateRibbonGroup();
             this.btnSend = this.Factory.CreateRibbonButton();
-            this.group1 = this.Factory.CreateRibbonGroup();
+            this.SingleSendGroup = this.Factory.CreateRibbonGroup();
             this.btnSingleSend = this.Factory.CreateRibbonButton();
             this.btnSingleSetting = this.Factory.CreateRibbonButton();
-            this.group2 = this.Factory.CreateRibbonGroup();
-            this.button1 = this.Factory.CreateRibbonButton();
-            this.btnSett = this.Factory.CreateRibbonButton();
+            this.CaseSendGroup = this.Factory.CreateRibbonGroup();
+            this.btnCaseSend = this.Factory.CreateRibbonButton();
+            this.btnCaseSetting = this.Factory.CreateRibbonButton();
             this.ValratecCreditGroup = this.Factory.CreateRibbonGroup();
             this.btnBalance = this.Factory.CreateRibbonButton();
             this.btnReport = this.Factory.CreateRibbonButton();
             this.ValratecSettGroup = this.Factory.CreateRibbonGroup();
             this.btnSetting = this.Factory.CreateRibbonButton();
             this.BtnIncCredit = this.Factory.CreateRibbonButton();
-            this.group3 = this.Factory.CreateRibbonGroup();
+            this.ContentGroup = this.Factory.CreateRibbonGroup();
             this.btnAddCustomer = this.Factory.CreateRibbonButton();
             this.ValratecTabAddin.SuspendLayout();
             this.SendWTTSGroup.SuspendLayout();
-            this.group1.SuspendLayout();
-            this.group2.SuspendLayout();
+            this.SingleSendGroup.SuspendLayout();
+            this.CaseSendGroup.SuspendLayout();
             this.ValratecCreditGroup.SuspendLayout();
             this.ValratecSettGroup.SuspendLayout();
-            this.group3.SuspendLayout();
+            this.ContentGroup.SuspendLayout();
             this.SuspendLayout();
             // 
             // ValratecTabAddin
             // 
             this.ValratecTabAddin.Groups.Add(this.SendWTTSGroup);
-            this.ValratecTabAddin.Groups.Add(this.group1);
-            this.ValratecTabAddin.Groups.Add(this.group2);
+            this.ValratecTabAddin.Groups.Add(this.SingleSendGroup);
+            this.ValratecTabAddin.Groups.Add(this.CaseSendGroup);
             this.ValratecTabAddin.Groups.Add(this.ValratecCreditGroup);
             this.ValratecTabAddin.Groups.Add(this.ValratecSettGroup);
-            this.ValratecTabAddin.Groups.Add(this.group3);
+            this.ValratecTabAddin.Groups.Add(this.ContentGroup);
             this.ValratecTabAddin.Label = "raltano";
             this.ValratecTabAddin.Name = "ValratecTabAddin";
             // 
@@ -74,13 +74,13 @@ namespace Valratec
             this.btnSend.ShowImage = true;
             this.btnSend.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnSend_Click);
             // 
-            // group1
+            // SingleSendGroup
             // 
-            this.group1.Items.Add(this.btnSingleSend);
-            this.group1.Items.Add(this.btnSingleSetting);
-            this.group1.Label = "ارسال تکی آواخوان";
-            this.group1.Name = "group1";
-            this.group1.Visible = false;
+            this.SingleSendGroup.Items.Add(this.btnSingleSend);
+            this.SingleSendGroup.Items.Add(this.btnSingleSetting);
+            this.SingleSendGroup.Label = "ارسال تکی آواخوان";
+            this.SingleSendGroup.Name = "SingleSendGroup";
+            this.SingleSendGroup.Visible = false;
             // 
             // btnSingleSend
             // 
@@ -100,31 +100,31 @@ namespace Valratec
             this.btnSingleSetting.ShowImage = true;
             this.btnSingleSetting.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnSingleSetting_Click);
             // 
-            // group2
+            // CaseSendGroup
             // 
-            this.group2.Items.Add(this.button1);
-            this.group2.Items.Add(this.btnSett);
-            this.group2.Label = "ارسال موردی";
-            this.group2.Name = "group2";
-            this.group2.Visible = false;
+            this.CaseSendGroup.Items.Add(this.btnCaseSend);
+            this.CaseSendGroup.Items.Add(this.btnCaseSetting);
+            this.CaseSendGroup.Label = "ارسال موردی";
+            this.CaseSendGroup.Name = "CaseSendGroup";
+            this.CaseSendGroup.Visible = false;
             // 
-            // button1
+            // btnCaseSend
             // 
-            this.button1.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
-            this.button1.Image = ((System.Drawing.Image)(resources.GetObject("button1.Image")));
-            this.button1.Label = "ارسال";
-            this.button1.Name = "button1";
-            this.button1.ShowImage = true;
-            this.button1.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.button1_Click);
+            this.btnCaseSend.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
+            this.btnCaseSend.Image = ((System.Drawing.Image)(resources.GetObject("btnCaseSend.Image")));
+            this.btnCaseSend.Label = "ارسال";
+            this.btnCaseSend.Name = "btnCaseSend";
+            this.btnCaseSend.ShowImage = true;
+            this.btnCaseSend.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnCaseSend_Click);
             // 
-            // btnSett
+            // btnCaseSetting
             // 
-            this.btnSett.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
-            this.btnSett.Image = ((System.Drawing.Image)(resources.GetObject("btnSett.Image")));
-            this.btnSett.Label = "تنظیمات";
-            this.btnSett.Name = "btnSett";
-            this.btnSett.ShowImage = true;
-            this.btnSett.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnSett_Click);
+            this.btnCaseSetting.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
+            this.btnCaseSetting.Image = ((System.Drawing.Image)(resources.GetObject("btnCaseSetting.Image")));
+            this.btnCaseSetting.Label = "تنظیمات";
+            this.btnCaseSetting.Name = "btnCaseSetting";
+            this.btnCaseSetting.ShowImage = true;
+            this.btnCaseSetting.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnCaseSetting_Click);
             // 
             // ValratecCreditGroup
             // 
@@ -177,12 +177,12 @@ namespace Valratec
             this.BtnIncCredit.ShowImage = true;
             this.BtnIncCredit.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.BtnIncCredit_Click);
             // 
-            // group3
+            // ContentGroup
             // 
-            this.group3.Items.Add(this.btnAddCustomer);
-            this.group3.Label = "تولید محتوا";
-            this.group3.Name = "group3";
-            this.group3.Visible = false;
+            this.ContentGroup.Items.Add(this.btnAddCustomer);
+            this.ContentGroup.Label = "تولید محتوا";
+            this.ContentGroup.Name = "ContentGroup";
+            this.ContentGroup.Visible = false;
             // 
             // btnAddCustomer
             // 
@@ -203,35 +203,35 @@ namespace Valratec
             this.ValratecTabAddin.PerformLayout();
             this.SendWTTSGroup.ResumeLayout(false);
             this.SendWTTSGroup.PerformLayout();
-            this.group1.ResumeLayout(false);
-            this.group1.PerformLayout();
-            this.group2.ResumeLayout(false);
-            this.group2.PerformLayout();
+            this.SingleSendGroup.ResumeLayout(false);
+            this.SingleSendGroup.PerformLayout();
+            this.CaseSendGroup.ResumeLayout(false);
+            this.CaseSendGroup.PerformLayout();
             this.ValratecCreditGroup.ResumeLayout(false);
             this.ValratecCreditGroup.PerformLayout();
             this.ValratecSettGroup.ResumeLayout(false);
             this.ValratecSettGroup.PerformLayout();
-            this.group3.ResumeLayout(false);
-            this.group3.PerformLayout();
+            this.ContentGroup.ResumeLayout(false);
+            this.ContentGroup.PerformLayout();
             this.ResumeLayout(false);
         }
 
         internal Microsoft.Office.Tools.Ribbon.RibbonTab ValratecTabAddin;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup SendWTTSGroup;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSend;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup SingleSendGroup;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSingleSend;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSingleSetting;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group2;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button1;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSett;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup CaseSendGroup;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCaseSend;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCaseSetting;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup ValratecCreditGroup;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnBalance;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnReport;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup ValratecSettGroup;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSetting;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton BtnIncCredit;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group3;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup ContentGroup;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAddCustomer;
     }
 }

@@ -338,13 +338,13 @@ namespace Valratec
             frm.ShowDialog();
         }
 
-        private void btnSett_Click(object sender, RibbonControlEventArgs e)
+        private void btnCaseSetting_Click(object sender, RibbonControlEventArgs e)
         {
             CaseSendingForm frm = new CaseSendingForm();
             frm.ShowDialog();
         }
 
-        private void button1_Click(object sender, RibbonControlEventArgs e)
+        private void btnCaseSend_Click(object sender, RibbonControlEventArgs e)
         {
             try
             {

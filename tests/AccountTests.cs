@@ -12,7 +12,7 @@ public class AccountTests
     {
         string ribbon = new Session(Book).Host.Ribbon();
         Assert.StartsWith("tab raltano\n", ribbon.Replace("\r", ""));
-        Assert.Contains("group group1: ارسال تکی آواخوان (hidden)", ribbon);
+        Assert.Contains("group SingleSendGroup: ارسال تکی آواخوان (hidden)", ribbon);
         Assert.Contains("group ValratecCreditGroup: گزارش و مالی\n", ribbon.Replace("\r", ""));
         Assert.Equal(6, ribbon.Split('\n').Count(l => l.StartsWith("  group")));
         Assert.Equal(3, ribbon.Split('\n').Count(l => l.EndsWith("(hidden)")));

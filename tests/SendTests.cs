@@ -47,15 +47,15 @@ public class SendTests
     {
         var session = new Session(Book, "demo:secret:1000");
         var shown = new List<string>();
-        session.Click("btnSett", Session.Fill("txtVoiceId", "7", "txtNumbers", "C", "txtResult", "E"));
-        session.Click("btnSett", Session.Read(shown));
+        session.Click("btnCaseSetting", Session.Fill("txtVoiceId", "7", "txtNumbers", "C", "txtResult", "E"));
+        session.Click("btnCaseSetting", Session.Read(shown));
         session.Host.Select("C2");
-        session.Click("button1");
+        session.Click("btnCaseSend");
         session.Host.Select("C4");
-        session.Click("button1");
+        session.Click("btnCaseSend");
         Registry.SetValue(Session.Key, "ValratecPW", "wrong");
         session.Host.Select("C3");
-        session.Click("button1");
+        session.Click("btnCaseSend");
         Assert.Equal(new[] { "7", "C", "E" }, shown);
         Assert.Equal(new[] { "demo", "9121234565", "voice 7" }, session.Portal.Calls.Single());
         Assert.Equal(",,,,\n,Ali,9121234565,,1\n,,9121234563,,نام کاربری یا رمز عبور اشتباه است\n,Sara,9121234562,,کمبود اعتبار\n", File.ReadAllText(session.Book));
