@@ -73,11 +73,11 @@ namespace Valratec
                 Worksheet reportSheet = (Worksheet)Globals.ThisAddIn.Application.Worksheets.Add();
                 int startColResult = 4;
                 System.Data.DataTable result = Functions.DataForCreateResult;
-                int countr = Functions.DataForCreateResult.Rows.Count;
+                int rowCount = Functions.DataForCreateResult.Rows.Count;
                 decimal ammount = 0;
                 // Excel rows are 1-based and DataTable rows are 0-based. Sheet row i therefore
                 // holds table row i-1, so table row 0 lands on sheet row 1 with no header row.
-                for (int i = 1; i <= countr; i++)
+                for (int i = 1; i <= rowCount; i++)
                 {
                     // Column 2 of each table row holds the code sent to GetQuickSend.
                     // Convert.ToInt32 throws on a non-numeric code, and the catch below then
@@ -169,11 +169,11 @@ namespace Valratec
                         var response = client.UploadValues(Url + "/account/ajaxlogin/", data);
                         // The response bytes are decoded with the system ANSI code page. If result is
                         // false, nothing opens and no message is shown.
-                        var responseString = Newtonsoft.Json.JsonConvert.DeserializeObject<ResultLogin>(Encoding.Default.GetString(response));
-                        if (responseString.result)
+                        var login = Newtonsoft.Json.JsonConvert.DeserializeObject<ResultLogin>(Encoding.Default.GetString(response));
+                        if (login.result)
                             new System.Diagnostics.Process()
                             {
-                                StartInfo = {UseShellExecute = true, FileName = Url + "/account/tokenlogin/?token=" + responseString.token}
+                                StartInfo = {UseShellExecute = true, FileName = Url + "/account/tokenlogin/?token=" + login.token}
                             }.Start();
                     }
                 }
@@ -193,10 +193,8 @@ namespace Valratec
                 string Username = userPass[0];
                 string Password = userPass[1];
 
-                string WMS = Url;
-
                 // The non-short-circuit & evaluates both operands, which is harmless here since
-                // both are plain null checks. Line 170 then repeats the checks to also reject
+                // both are plain null checks. The check inside then repeats them to also reject
                 // empty strings.
                 if (Username != null & Password != null)
                 {
@@ -206,13 +204,13 @@ namespace Valratec
                         return;
                     }
                     ValratecWS.WebService3 AvaxWS = new ValratecWS.WebService3();
-                    if (WMS == null)
+                    if (Url == null)
                     {
                         MessageBox.Show("در قسمت پیکربندی آدرس پرتال را وارد نمائید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                         return;
                     }
 
-                    AvaxWS.Url = WMS + "/webservice3.asmx";
+                    AvaxWS.Url = Url + "/webservice3.asmx";
                     // The credit is rounded to a whole number before the -1 comparison. A value
                     // like -0.6 would round to -1 and be reported as bad credentials, while -1.6
                     // would not.
@@ -260,7 +258,6 @@ namespace Valratec
             string Password = null;
             Range activeRange = Globals.ThisAddIn.Application.ActiveCell;
             int row = activeRange.Row;
-            int column = activeRange.Column;
             object[,] datas = Functions.GetDataFromExcel();
 
             ValratecWS.WebService3 AvaxWS = new ValratecWS.WebService3();
@@ -270,11 +267,11 @@ namespace Valratec
                 return;
             }
             AvaxWS.Url = Url + "/webservice3.asmx";
-            var UsesPass = Functions.GetUserPass();
-            if (UsesPass != null)
+            var userPass = Functions.GetUserPass();
+            if (userPass != null)
             {
-                Username = UsesPass[0];
-                Password = UsesPass[1];
+                Username = userPass[0];
+                Password = userPass[1];
             }
             else
             {
@@ -283,15 +280,15 @@ namespace Valratec
                 return;
             }
 
-            string messageId = null;
+            string text = null;
 
-            int valueOfNumber = 0;
+            int numberColumn = 0;
 
             string colChar = null;
             // When the text is missing, the message is shown and nothing is sent.
             if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecTxtDef", null) != null)
             {
-                messageId = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecTxtDef", null).ToString();
+                text = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecTxtDef", null).ToString();
             }
             else
             {
@@ -301,19 +298,19 @@ namespace Valratec
 
             try
             {
-                // If either column setting is missing, valueOfNumber stays 0. The index then becomes
+                // If either column setting is missing, numberColumn stays 0. The index then becomes
                 // negative, and the datas lookup throws into the catch below, as in the case send.
                 if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersSingleSend", null) != null && Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultSingleSend", null) != null)
                 {
-                    valueOfNumber = Convert.ToInt32(Functions.ExcelColumnNameToNumber(Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersSingleSend", null).ToString()));
+                    numberColumn = Functions.ExcelColumnNameToNumber(Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersSingleSend", null).ToString());
                     colChar = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultSingleSend", null).ToString();
                 }
 
                 // Sheet row and column numbers are converted to offsets in the datas array. For
                 // example, with firstRow 2 and the active row at 5, offset 3 is used.
-                string TxtFinal = Functions.TextFinalCreator(messageId, row - firstRow, datas);
+                string TxtFinal = Functions.TextFinalCreator(text, row - firstRow, datas);
                 if (TxtFinal == null) return;
-                string number = datas[row - firstRow, valueOfNumber - firstCol].ToString();
+                string number = datas[row - firstRow, numberColumn - firstCol].ToString();
                 Send(row, colChar, Username, Password, TxtFinal, number, false);
             }
             catch (IndexOutOfRangeException)
@@ -357,7 +354,6 @@ namespace Valratec
                 string Password = null;
                 Range activeRange = Globals.ThisAddIn.Application.ActiveCell;
                 int row = activeRange.Row;
-                int column = activeRange.Column;
                 object[,] datas = Functions.GetDataFromExcel();
 
                 ValratecWS.WebService3 AvaxWS = new ValratecWS.WebService3();
@@ -367,11 +363,11 @@ namespace Valratec
                     return;
                 }
                 AvaxWS.Url = Url + "/webservice3.asmx";
-                var UsesPass = Functions.GetUserPass();
-                if (UsesPass != null)
+                var userPass = Functions.GetUserPass();
+                if (userPass != null)
                 {
-                    Username = UsesPass[0];
-                    Password = UsesPass[1];
+                    Username = userPass[0];
+                    Password = userPass[1];
                 }
                 else
                 {
@@ -382,7 +378,7 @@ namespace Valratec
 
                 int voiceId = 0;
 
-                int valueOfNumber = 0;
+                int numberColumn = 0;
 
                 string colChar = null;
                 // A missing voice id shows a message, and nothing is sent.
@@ -398,13 +394,13 @@ namespace Valratec
 
                 if (Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersCaseSend", null) != null && Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultCaseSend", null) != null)
                 {
-                    valueOfNumber = Convert.ToInt32(Functions.ExcelColumnNameToNumber(Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersCaseSend", null).ToString()));
+                    numberColumn = Functions.ExcelColumnNameToNumber(Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumNumbersCaseSend", null).ToString());
                     colChar = Registry.GetValue(@"HKEY_CURRENT_USER\RegistrySetValueExample", "ValratecColNumResultCaseSend", null).ToString();
                 }
 
                 // The number is read from the active cell's row, in the configured numbers column,
                 // relative to the data origin.
-                string number = datas[row - firstRow, valueOfNumber - firstCol].ToString();
+                string number = datas[row - firstRow, numberColumn - firstCol].ToString();
                 int returnValue = AvaxWS.QuickSend(Username, Password, voiceId, number, true, 1);
                 // Negative return values are service error codes, each mapped to a message. Any
                 // other value is written to the result column as-is.
