@@ -78,16 +78,15 @@ namespace Valratec
         {
             int[] spaces = GetSpaces();
             int spaceCol = spaces[0];
-            int spaceRow = spaces[1];
-            string cc = text;
+            string finalText = text;
             MatchCollection matches = Regex.Matches(text, @"#[a-zA-Z]{1,2}#");
             foreach (var match in matches)
             {
                 try
                 {
-                    string number = match.ToString();
-                    int numCol = ExcelColumnNameToNumber(number.Substring(1, number.Length - 2)) - spaceCol;
-                    cc = cc.Replace(number, data[row, numCol].ToString());
+                    string placeholder = match.ToString();
+                    int numCol = ExcelColumnNameToNumber(placeholder.Substring(1, placeholder.Length - 2)) - spaceCol;
+                    finalText = finalText.Replace(placeholder, data[row, numCol].ToString());
                 }
                 catch (Exception)
                 {
@@ -98,12 +97,12 @@ namespace Valratec
 
             }
 
-            return cc;
+            return finalText;
         }
 
-        public static string NumberToSend(int row, object[,] data, int numRow)
+        public static string NumberToSend(int row, object[,] data, int numCol)
         {
-            return data[row, numRow].ToString();
+            return data[row, numCol].ToString();
         }
 
         public static object[,] GetDataFromExcel()
@@ -112,9 +111,9 @@ namespace Valratec
             {
                 Excel.Application excel = Globals.ThisAddIn.Application;
                 excel.Cells[1, 1].select();
-                Excel.Range oRange1 = excel.ActiveSheet.UsedRange;
-                object[,] valueArray1 = (object[,])oRange1.Value2;
-                return valueArray1;
+                Excel.Range usedRange = excel.ActiveSheet.UsedRange;
+                object[,] values = (object[,])usedRange.Value2;
+                return values;
             }
             catch (Exception)
             {
@@ -145,14 +144,14 @@ namespace Valratec
         {
             MatchCollection matches = Regex.Matches(text, @"#[a-zA-Z]{1,2}#");
             int[] cols = new int[matches.Count];
-            int v1 = 0;
+            int index = 0;
             foreach (var match in matches)
             {
 
-                string number = match.ToString();
-                number = number.Substring(1, number.Length - 2);
-                cols[v1] = ExcelColumnNameToNumber(number);
-                v1++;
+                string column = match.ToString();
+                column = column.Substring(1, column.Length - 2);
+                cols[index] = ExcelColumnNameToNumber(column);
+                index++;
             }
 
             for (int i = 1; i <= ColCount; i++)
@@ -247,7 +246,6 @@ namespace Valratec
                 PSpaces = null;
                 int[] spaces = GetSpaces(); // define row and colomn of where starting point
                 int spaceColumn = spaces[0];
-                int spaceRow = spaces[1];
                 int rows = data.GetLength(0); //get rows count of loading data
                 DataForCreateResultManual = new DataTable();
                 DataForCreateResultManual.Columns.Add("IdVoice", typeof(int));
@@ -278,9 +276,9 @@ namespace Valratec
             }
 
             Globals.ThisAddIn.Application.SendKeys("{ENTER}");
-            string[] UN_PW = Functions.GetUserPass();
-            string un = UN_PW[0];
-            string pw = UN_PW[1];
+            string[] userPass = Functions.GetUserPass();
+            string un = userPass[0];
+            string pw = userPass[1];
             string url = Functions.GetUrl();
             if (un == null || (un == "" || pw == null || pw == ""))
             {
@@ -308,12 +306,12 @@ namespace Valratec
                 int NumS = 2;
                 var data = Functions.DataForCreateResultManual;
                 int rowCount = Functions.DataForCreateResultManual.Rows.Count;
-                decimal d = new decimal();
+                decimal amount = new decimal();
 
                 for (int i = 1; i <= rowCount; i++)
                 {
                     string id = data.Rows[i - 1]["IdVoice"].ToString();
-                    ValratecWS.CDRDetails result = ws.GetQuickSend(un, pw, Int32.Parse(id), ref d);
+                    ValratecWS.CDRDetails result = ws.GetQuickSend(un, pw, Int32.Parse(id), ref amount);
                     
                     sheet.Cells[i, 1].Value2 = id;
                     if (result == null)
